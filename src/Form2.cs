@@ -69,6 +69,8 @@ namespace Bedienprogramm_Einbausenken_V1x
         {
             try
             {
+                // Mono never raises DataReceived, so there the timer fetches what has arrived.
+                if (Type.GetType("Mono.Runtime") != null && serialPort1.BytesToRead > 0) serialPort1_DataReceived(serialPort1, null);
                 int is_len;
                 // Five "Befehl unbekannt" replies stop polling. The counter is reset only in
                 // Form2_Load.
@@ -77,6 +79,7 @@ namespace Bedienprogramm_Einbausenken_V1x
                     timer1.Enabled = (false); // Timer anhalten
                     MessageBox.Show("Zuviele Fehlermeldungen. Programm wird beendet.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
+                    return;
                 }
                 // Queued set commands take priority. One command up to and including its "\r" is
                 // sent per tick, and polling pauses until the queue is empty.

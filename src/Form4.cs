@@ -74,6 +74,8 @@ namespace Bedienprogramm_Einbausenken_V1x
         {
             try
             {
+                // Mono never raises DataReceived, so there the timer fetches what has arrived.
+                if (Type.GetType("Mono.Runtime") != null && serialPort1.BytesToRead > 0) serialPort1_DataReceived(serialPort1, null);
                 int i;
 
                 if (fehler)
@@ -214,7 +216,7 @@ namespace Bedienprogramm_Einbausenken_V1x
 
                 s = textBox_ausgabe.Lines[2].Replace("\t", "");
                 s = s.Replace("Zeit", "");
-                if(s.Contains("su"))
+                if(s.Contains("sida"))
                     s = s.Remove(s.IndexOf("a"));
                 textBox_eingabe.Text = "k1wpoff\r\nk" + s + "1";
 

@@ -1,5 +1,5 @@
 // Starts the program as Program.Main does, on a UI thread of its own, and works its forms from
-// the test's thread: buttons, fields, message boxes.
+// the test's thread as the user does: Form1's settings, buttons, fields, message boxes.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -12,25 +12,51 @@ using Xunit;
 
 sealed class Programm : IDisposable
 {
-    private readonly Thread ui;
+    // Mono's WinForms keeps to one thread: every test's program runs on this one, one at a time.
+    private static readonly SemaphoreSlim starten = new SemaphoreSlim(0);
+    private static readonly SemaphoreSlim beendet = new SemaphoreSlim(0);
+    private static Thread ui;
     public readonly Form1 Form1;
 
     public Programm()
     {
-        ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
-        ui.SetApartmentState(ApartmentState.STA);
-        ui.Start();
+        if (ui == null)
+        {
+            ui = new Thread(() =>
+            {
+                while (true)
+                {
+                    starten.Wait();
+                    typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+                    beendet.Release();
+                }
+            });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+        }
+        starten.Release();
         Form1 = Warten(() =>
         {
-            try { return Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated); }
+            try { return Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible); }
             catch (InvalidOperationException) { return null; }
         });
     }
 
+    // Closes the topmost window from a timer, one a tick, Form1 last.
     public void Dispose()
     {
-        Form1.BeginInvoke((Action)Application.ExitThread);
-        ui.Join(10000);
+        Auf(() =>
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                if (Application.OpenForms.Count == 1) timer.Dispose();
+                Application.OpenForms[Application.OpenForms.Count - 1].Close();
+            };
+            timer.Start();
+        });
+        if (!beendet.Wait(10000)) throw new TimeoutException("Das Programm endet nicht.");
     }
 
     public static T Warten<T>(Func<T> wert, int sekunden = 10)
@@ -59,22 +85,65 @@ sealed class Programm : IDisposable
         return Warten(() => Auf(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)));
     }
 
+    // Raises an input event of a control as the user's mouse or keyboard does, e.g. OnClick.
+    public static void Ereignis(Control control, string methode, EventArgs e)
+    {
+        control.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+    }
+
     // A click as the user makes it; it returns at once, also when it opens a modal window.
     public void Klick(Form form, string name)
     {
-        Control c = Feld<Control>(form, name);
-        form.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty })));
+        form.BeginInvoke((Action)(() => Ereignis(Feld<Control>(form, name), "OnClick", EventArgs.Empty)));
     }
 
-    // Waits for a message box, answers it and returns its text.
+    // Types the text into a field, key by key, and presses Enter.
+    public void Eintippen(Form form, string name, string text)
+    {
+        Auf(() =>
+        {
+            TextBox feld = Feld<TextBox>(form, name);
+            feld.Text = "";
+            foreach (char zeichen in text)
+            {
+                feld.AppendText(zeichen.ToString());
+                Ereignis(feld, "OnKeyPress", new KeyPressEventArgs(zeichen));
+            }
+            Ereignis(feld, "OnKeyPress", new KeyPressEventArgs('\r'));
+        });
+    }
+
+    // Enters the port in Form1, "Einstellungen übernehmen", then opens Form2 or Form4 with its button.
+    public T Oeffnen<T>(string port, string knopf, bool r_vorhanden = false) where T : Form
+    {
+        Auf(() =>
+        {
+            Feld<ComboBox>(Form1, "comboBox_com_port").Text = port;
+            Feld<CheckBox>(Form1, "checkBox_r_vorhanden").Checked = r_vorhanden;
+        });
+        Klick(Form1, "button_einstellungen_uebernehmen");
+        Klick(Form1, knopf);
+        return Formular<T>();
+    }
+
+    // Waits for a message box, answers it from a timer on the UI thread and returns its text.
     public string Meldung(DialogResult antwort = DialogResult.OK)
     {
-        Form box = Warten(() => Auf(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")));
-        return Auf(() =>
+        string text = null;
+        Auf(() =>
         {
-            box.DialogResult = antwort;
-            return Feld<string>(box, "msgbox_text");
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null) return;
+                timer.Dispose();
+                box.DialogResult = antwort;
+                text = Feld<string>(box, "msgbox_text");
+            };
+            timer.Start();
         });
+        return Warten(() => text);
     }
 
     public bool Meldung_offen()

@@ -82,7 +82,7 @@ namespace Netzgeraet
             return text + "\n\r";
         }
 
-        private string Antwort(string befehl)
+        public string Antwort(string befehl)
         {
             long wert;
             if (befehl == "") return "";
