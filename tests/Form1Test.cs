@@ -7,6 +7,7 @@ public class Form1Test
     [Fact]
     public void Einstellungen_uebernehmen_speichert_die_Einstellungen()
     {
+        GlobalRef.einstellungen_ok = false;
         using (Programm programm = new Programm())
         {
             Form1 form1 = programm.Form1;
@@ -17,7 +18,7 @@ public class Form1Test
                 Programm.Feld<CheckBox>(form1, "checkBox_r_vorhanden").Checked = true;
             });
             programm.Klick(form1, "button_einstellungen_uebernehmen");
-            Assert.True(Programm.Warten(() => GlobalRef.einstellungen_ok));
+            Assert.True(programm.Auf(() => GlobalRef.einstellungen_ok));
             Assert.Equal("/tmp/ttyNetzgeraet", GlobalRef.com_port);
             Assert.Equal(19200, GlobalRef.baudrate);
             Assert.True(GlobalRef.r_vorhanden);

@@ -41,6 +41,8 @@ sealed class Programm : IDisposable
             try { return Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible); }
             catch (InvalidOperationException) { return null; }
         });
+        // Form1_Load has run once it has chosen the baud rate.
+        Warten(() => Auf(() => Feld<ComboBox>(Form1, "comboBox_baudrate").SelectedItem != null));
     }
 
     // Closes the topmost window from a timer, one a tick, Form1 last.
@@ -75,9 +77,11 @@ sealed class Programm : IDisposable
     public T Auf<T>(Func<T> f) { return (T)Form1.Invoke(f); }
     public void Auf(Action a) { Form1.Invoke(a); }
 
-    public static T Feld<T>(object form, string name)
+    public static T Feld<T>(object objekt, string name)
     {
-        return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        Type typ = objekt.GetType();
+        while (typ.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null) typ = typ.BaseType;
+        return (T)typ.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objekt);
     }
 
     public T Formular<T>() where T : Form
@@ -126,24 +130,49 @@ sealed class Programm : IDisposable
         return Formular<T>();
     }
 
-    // Waits for a message box, answers it from a timer on the UI thread and returns its text.
-    public string Meldung(DialogResult antwort = DialogResult.OK)
+    // Waits for the modal window that finden returns and handles it from a timer on the UI
+    // thread, as the user would there; returns what handeln returns.
+    private string Modal(Func<Form> finden, Func<Form, string> handeln)
     {
-        string text = null;
+        string ergebnis = null;
         Auf(() =>
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) return;
+                Form fenster = finden();
+                if (fenster == null) return;
                 timer.Dispose();
-                box.DialogResult = antwort;
-                text = Feld<string>(box, "msgbox_text");
+                ergebnis = handeln(fenster);
             };
             timer.Start();
         });
-        return Warten(() => text);
+        return Warten(() => ergebnis);
+    }
+
+    // Answers the next message box and returns its text.
+    public string Meldung(DialogResult antwort = DialogResult.OK)
+    {
+        return Modal(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"), box =>
+        {
+            box.DialogResult = antwort;
+            return Feld<string>(box, "msgbox_text");
+        });
+    }
+
+    // Clicks the button that opens the form's file dialog, enters the file's path there and
+    // confirms it. The dialog starts in the file's folder: Mono's own start folder may be missing.
+    public void Datei(Form form, string knopf, string dialog, string pfad)
+    {
+        FileDialog datei_dialog = Auf(() => Feld<FileDialog>(form, dialog));
+        Auf(() => datei_dialog.InitialDirectory = System.IO.Path.GetDirectoryName(pfad));
+        Klick(form, knopf);
+        Modal(() => Feld<Form>(datei_dialog, "form").Visible ? Feld<Form>(datei_dialog, "form") : null, fenster =>
+        {
+            Feld<ComboBox>(datei_dialog, "fileNameComboBox").Text = pfad;
+            Feld<Button>(datei_dialog, "openSaveButton").PerformClick();
+            return pfad;
+        });
     }
 
     public bool Meldung_offen()
