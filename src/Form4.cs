@@ -112,9 +112,10 @@ namespace Bedienprogramm_Einbausenken_V1x
             if (Result == DialogResult.Yes)
             {
                 zaehler_ok = 0;
-                // Text box lines end in "\r\n". Dropping "\n" leaves the "\r"-terminated commands
-                // the timer sends. The text is appended, so anything still queued goes first.
-                s_senden += textBox_eingabe.Text.Replace("\n", "");
+                // Text box lines end in "\r\n", or in "\n" where typed under Mono. Each line end
+                // becomes the "\r" that ends a command the timer sends. The text is appended, so
+                // anything still queued goes first.
+                s_senden += textBox_eingabe.Text.Replace("\r\n", "\r").Replace("\n", "\r");
             }
         }
 

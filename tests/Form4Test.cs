@@ -117,7 +117,8 @@ public class Form4Test
         using (Programm programm = new Programm())
         {
             Form4 form4 = programm.Oeffnen<Form4>(leitung.Pfad, "button_kurve");
-            Setzen(programm, form4, "textBox_eingabe", eingabe);
+            // Values typed into the text box under Mono end in "\n", not "\r\n".
+            Setzen(programm, form4, "textBox_eingabe", eingabe.Replace("0\r\n", "0\n"));
             programm.Klick(form4, "button_k1_einlesen");
             Assert.Equal("Möchten Sie wirklich die Kurve speichern?", programm.Meldung(DialogResult.Yes));
             Assert.Equal("Kurve wurde erfolgreich eingelesen.", programm.Meldung());
