@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.IO.Ports;
 using System.Text;
 using System.Threading;
@@ -58,5 +59,7 @@ sealed class Leitung : IDisposable
         socat.Kill();
         geraet.Join(5000);
         port.Close();
+        File.Delete(Pfad);
+        File.Delete(Pfad + ".geraet");
     }
 }

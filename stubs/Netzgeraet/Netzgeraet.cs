@@ -86,7 +86,7 @@ namespace Netzgeraet
         {
             long wert;
             if (befehl == "") return "";
-            if (neue_werte != null && befehl != "e" && befehl != "k1wpon") return Kurvenwert(befehl);
+            if (neue_werte != null && befehl != "e" && befehl != "k1wpon" && befehl != "k1?") return Kurvenwert(befehl);
             switch (befehl)
             {
                 case "u1?": return Zeile("u1=" + u1);
