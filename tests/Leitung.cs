@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
-using System.Text;
 using System.Threading;
 
 sealed class Leitung : IDisposable
@@ -22,21 +21,11 @@ sealed class Leitung : IDisposable
         socat = Netzgeraet.Netzgeraet.Leitung(Pfad);
         port = new SerialPort(Pfad + ".geraet");
         port.Open();
-        geraet = new Thread(() =>
+        geraet = new Thread(() => Netzgeraet.Netzgeraet.Bedienen(port, befehl =>
         {
-            StringBuilder befehl = new StringBuilder();
-            int zeichen;
-            while ((zeichen = port.ReadByte()) >= 0)
-            {
-                if (zeichen != '\r') befehl.Append((char)zeichen);
-                else
-                {
-                    lock (befehle) befehle.Add(befehl.ToString());
-                    port.Write(antwort(befehl.ToString()));
-                    befehl.Clear();
-                }
-            }
-        });
+            lock (befehle) befehle.Add(befehl);
+            return antwort(befehl);
+        }));
         geraet.IsBackground = true;
         geraet.Start();
     }

@@ -41,7 +41,7 @@ namespace Netzgeraet
                 {
                     port.Open();
                     Console.WriteLine("Netzgerät wartet an " + pfad);
-                    new Netzgeraet().Bedienen(port);
+                    Bedienen(port, new Netzgeraet().Antwort);
                 }
             }
             finally
@@ -62,7 +62,7 @@ namespace Netzgeraet
         }
 
         // Answers every command until the line is closed.
-        public void Bedienen(SerialPort port)
+        public static void Bedienen(SerialPort port, Func<string, string> antwort)
         {
             StringBuilder befehl = new StringBuilder();
             int zeichen;
@@ -71,7 +71,7 @@ namespace Netzgeraet
                 if (zeichen != '\r') befehl.Append((char)zeichen);
                 else
                 {
-                    port.Write(Antwort(befehl.ToString()));
+                    port.Write(antwort(befehl.ToString()));
                     befehl.Clear();
                 }
             }
