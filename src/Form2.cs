@@ -119,6 +119,7 @@ namespace Bedienprogramm_Einbausenken_V1x
         private void slide_u1_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_u1.Value = slide_u1.Value;
+            u1_abfragen = true;
         }
 
         private void numericEdit_u1_ValueChanged(object sender, EventArgs e)
@@ -132,7 +133,7 @@ namespace Bedienprogramm_Einbausenken_V1x
         private void slide_u1_MouseDown(object sender, MouseEventArgs e)
         {
             // While the slider is held, u1 is not polled, so a reply cannot move it under the
-            // mouse. Release sets the value, and ValueChanged turns polling back on.
+            // mouse. Release sets the value and turns polling back on, also when it is unchanged.
             u1_abfragen = false;
         }
 
@@ -147,12 +148,14 @@ namespace Bedienprogramm_Einbausenken_V1x
         private void slide_r1_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_r1.Value = slide_r1.Value;
+            r1_abfragen = true;
         }
 
         private void numericEdit_r1_ValueChanged(object sender, EventArgs e)
         {
             slide_r1.Value = numericEdit_r1.Value;
-            s_senden = s_senden + "r1 " + numericEdit_r1.Value.ToString() + "\r";
+            // Resistance is sent in hundredths, as it is read back. Example: 47 becomes "r1 4700".
+            s_senden = s_senden + "r1 " + (numericEdit_r1.Value * 100).ToString() + "\r";
             r1_abfragen = true;
         }
 
@@ -170,6 +173,7 @@ namespace Bedienprogramm_Einbausenken_V1x
         private void slide_id1_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_id1.Value = slide_id1.Value;
+            id1_abfragen = true;
         }
 
         private void numericEdit_id1_ValueChanged(object sender, EventArgs e)
@@ -248,6 +252,15 @@ namespace Bedienprogramm_Einbausenken_V1x
             string[] string_array = new string[100000];
             char[] char_array = new char[1000];
 
+            // SerialPort raises this event on a worker thread, but only the UI thread may change
+            // the controls, so the reply is handled there. By then the port may have been closed.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+            if (!serialPort1.IsOpen)
+                return;
             s += serialPort1.ReadExisting();
 
             // A buffer ending in "\n" gets a "\r" appended so its last reply splits off as a

@@ -113,9 +113,11 @@ namespace Bedienprogramm_Einbausenken_V1x
             {
                 zaehler_ok = 0;
                 // Text box lines end in "\r\n", or in "\n" where typed under Mono. Each line end
-                // becomes the "\r" that ends a command the timer sends. The text is appended, so
-                // anything still queued goes first.
+                // becomes the "\r" that ends a command the timer sends, and a last line without
+                // one gets it. The text is appended, so anything still queued goes first.
                 s_senden += textBox_eingabe.Text.Replace("\r\n", "\r").Replace("\n", "\r");
+                if (s_senden != "" && !s_senden.EndsWith("\r"))
+                    s_senden += "\r";
             }
         }
 
@@ -141,6 +143,7 @@ namespace Bedienprogramm_Einbausenken_V1x
                     System.IO.Stream fs = openFileDialog1.OpenFile();
                     System.IO.StreamReader sr = new System.IO.StreamReader(fs);
                     textBox_eingabe.Text = sr.ReadToEnd();
+                    sr.Close();
                 }
             }
             catch
@@ -174,6 +177,7 @@ namespace Bedienprogramm_Einbausenken_V1x
                     System.IO.Stream fs = openFileDialog1.OpenFile();
                     System.IO.StreamReader sr = new System.IO.StreamReader(fs);
                     textBox_ausgabe.Text = sr.ReadToEnd();
+                    sr.Close();
                 }
             }
             catch
@@ -343,6 +347,15 @@ namespace Bedienprogramm_Einbausenken_V1x
             int i;
             string[] a = new string[100000];
 
+            // SerialPort raises this event on a worker thread, but only the UI thread may change
+            // the controls, so the reply is handled there. By then the port may have been closed.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+            if (!serialPort1.IsOpen)
+                return;
             s += serialPort1.ReadExisting();
             // A chunk that stops right after "\n" gets a "\r" added, so its last reply counts as
             // complete now instead of waiting for the next read.

@@ -38,6 +38,21 @@ public class Form2Test
     }
 
     [Fact]
+    public void Antwort_aus_dem_Thread_des_Ports_wird_angezeigt()
+    {
+        string antwort = "";
+        using (Leitung leitung = new Leitung(befehl => befehl == "pi1?" ? antwort : ""))
+        using (Programm programm = new Programm())
+        {
+            Form2 form2 = programm.Oeffnen<Form2>(leitung.Pfad, "button_bedienung");
+            programm.Auf(() => Programm.Feld<Timer>(form2, "timer1").Enabled = false);
+            antwort = "pi1=308\n\r";
+            programm.Empfangen_auf_dem_Thread_des_Ports(form2, "pi1?\r");
+            Programm.Warten(() => Wert(programm, form2, "meter_pi1") == 3.08);
+        }
+    }
+
+    [Fact]
     public void Sollwerte_werden_vom_Geraet_gelesen_ohne_sie_zurueckzusenden()
     {
         using (Leitung leitung = new Leitung(befehl =>
@@ -79,6 +94,9 @@ public class Form2Test
             programm.Eintippen(form2, "numericEdit_u1", "75");
             Programm.Warten(() => leitung.Empfangen("u1 6000"));
             Programm.Warten(() => Wert(programm, form2, "numericEdit_u1") == 60);
+
+            programm.Eintippen(form2, "numericEdit_r1", "47");
+            Programm.Warten(() => leitung.Empfangen("r1 4700"));
         }
     }
 

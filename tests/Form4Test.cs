@@ -117,8 +117,9 @@ public class Form4Test
         using (Programm programm = new Programm())
         {
             Form4 form4 = programm.Oeffnen<Form4>(leitung.Pfad, "button_kurve");
-            // Values typed into the text box under Mono end in "\n", not "\r\n".
-            Setzen(programm, form4, "textBox_eingabe", eingabe.Replace("0\r\n", "0\n"));
+            // Values typed into the text box under Mono end in "\n", not "\r\n", and the last line
+            // may have no line break.
+            Setzen(programm, form4, "textBox_eingabe", eingabe.Replace("0\r\n", "0\n").TrimEnd());
             programm.Klick(form4, "button_k1_einlesen");
             Assert.Equal("Möchten Sie wirklich die Kurve speichern?", programm.Meldung(DialogResult.Yes));
             Assert.Equal("Kurve wurde erfolgreich eingelesen.", programm.Meldung());
@@ -126,6 +127,13 @@ public class Form4Test
 
             Setzen(programm, form4, "textBox_ausgabe", "");
             programm.Klick(form4, "button_k1_auslesen");
+            Assert.Equal("Kurve wurde erfolgreich ausgelesen.", programm.Meldung());
+            Assert.Equal(ausgabe, Text(programm, form4, "textBox_ausgabe"));
+
+            Setzen(programm, form4, "textBox_ausgabe", "");
+            programm.Auf(() => Programm.Feld<Timer>(form4, "timer1").Enabled = false);
+            programm.Klick(form4, "button_k1_auslesen");
+            programm.Empfangen_auf_dem_Thread_des_Ports(form4, "k1?\r");
             Assert.Equal("Kurve wurde erfolgreich ausgelesen.", programm.Meldung());
             Assert.Equal(ausgabe, Text(programm, form4, "textBox_ausgabe"));
         }

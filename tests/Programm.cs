@@ -175,6 +175,26 @@ sealed class Programm : IDisposable
         });
     }
 
+    // Sends the command on the form's port and hands the reply to the form as SerialPort does
+    // on .NET: DataReceived on a thread that is not the UI thread, here the test's. The form's
+    // timer must be stopped, so it does not fetch the reply itself as it does under Mono.
+    public void Empfangen_auf_dem_Thread_des_Ports(Form form, string befehl)
+    {
+        System.IO.Ports.SerialPort port = Feld<System.IO.Ports.SerialPort>(form, "serialPort1");
+        Auf(() => port.Write(befehl));
+        Warten(() => port.BytesToRead > 0);
+        Thread.Sleep(200);
+        Control.CheckForIllegalCrossThreadCalls = true;
+        try
+        {
+            form.GetType().GetMethod("serialPort1_DataReceived", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { port, null });
+        }
+        finally
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
+        }
+    }
+
     public bool Meldung_offen()
     {
         return Auf(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"));

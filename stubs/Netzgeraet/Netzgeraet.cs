@@ -18,8 +18,8 @@ namespace Netzgeraet
     {
         private const int kurve_zeilen_max = 1000;
 
-        // Setpoints: u1 in hundredths of a volt, r1 in ohms, id1 in thousandths of an ampere,
-        // mui and mii in microseconds.
+        // Setpoints: u1 in hundredths of a volt, r1 in hundredths of an ohm, id1 in thousandths of
+        // an ampere, mui and mii in microseconds.
         private long u1, r1, id1, mui = 100, mii = 100, zs;
         private bool shutd;
 
@@ -90,7 +90,7 @@ namespace Netzgeraet
             switch (befehl)
             {
                 case "u1?": return Zeile("u1=" + u1);
-                case "r1?": return Zeile("r1=" + r1 * 100);
+                case "r1?": return Zeile("r1=" + r1);
                 case "id1?": return Zeile("id1=" + id1);
                 case "mui?": return Zeile("mui=" + mui + "m");
                 case "mii?": return Zeile("mii=" + mii + "m");
