@@ -249,8 +249,8 @@ namespace Bedienprogramm_Einbausenken_V1x
             int i, j;
             int p_getrennt, ui;
             double f;
-            string[] string_array = new string[100000];
-            char[] char_array = new char[1000];
+            string[] string_array;
+            char[] char_array;
 
             // SerialPort raises this event on a worker thread, but only the UI thread may change
             // the controls, so the reply is handled there. By then the port may have been closed.

@@ -345,7 +345,7 @@ namespace Bedienprogramm_Einbausenken_V1x
             // splitting on '\r' a piece ending in "\n" is a complete reply. A piece without it is
             // kept in s and completed by the next read.
             int i;
-            string[] a = new string[100000];
+            string[] a;
 
             // SerialPort raises this event on a worker thread, but only the UI thread may change
             // the controls, so the reply is handled there. By then the port may have been closed.
