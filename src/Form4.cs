@@ -345,7 +345,7 @@ namespace Bedienprogramm_Einbausenken_V1x
             // splitting on '\r' a piece ending in "\n" is a complete reply. A piece without it is
             // kept in s and completed by the next read.
             int i;
-            string[] a;
+            string[] string_array;
 
             // SerialPort raises this event on a worker thread, but only the UI thread may change
             // the controls, so the reply is handled there. By then the port may have been closed.
@@ -361,15 +361,15 @@ namespace Bedienprogramm_Einbausenken_V1x
             // complete now instead of waiting for the next read.
             if (s.EndsWith("\n"))
                 s += "\r";
-            a = s.Split('\r');
+            string_array = s.Split('\r');
             s = "";
 
-            for (i = 0; i < a.Length; i++)
+            for (i = 0; i < string_array.Length; i++)
             {
-                if (a[i].EndsWith("\n"))
+                if (string_array[i].EndsWith("\n"))
                 {
                     // Gerät meldet Fehler -> Fehler anzeigen
-                    if (a[i] == "Fehler\n")
+                    if (string_array[i] == "Fehler\n")
                     {
                       // Emptying the queue stops the timer from sending the remaining commands
                       // after the device reports an error.
@@ -381,13 +381,13 @@ namespace Bedienprogramm_Einbausenken_V1x
                         if (!textbox_schreiben)
                         {
                             // Rückmeldung beim Kurve einlesen
-                            if (a[i] == "Schreibschutz aktiv\n")
-                                grund_fehler_kurve_einlesen = a[i];
-                            else if (a[i] == "Wert falsch\n")
-                                grund_fehler_kurve_einlesen = a[i];
-                            else if (a[i] == "Speicher voll\n")
-                                grund_fehler_kurve_einlesen = a[i];
-                            else if (a[i] == "Fehler in Kurve\n")
+                            if (string_array[i] == "Schreibschutz aktiv\n")
+                                grund_fehler_kurve_einlesen = string_array[i];
+                            else if (string_array[i] == "Wert falsch\n")
+                                grund_fehler_kurve_einlesen = string_array[i];
+                            else if (string_array[i] == "Speicher voll\n")
+                                grund_fehler_kurve_einlesen = string_array[i];
+                            else if (string_array[i] == "Fehler in Kurve\n")
                             {
                                 // Going to -100 keeps later "ok" replies of this upload from
                                 // reaching 3. Setting fehler makes the next tick replace the queue
@@ -396,7 +396,7 @@ namespace Bedienprogramm_Einbausenken_V1x
                                 fehler = true;
                                 System.Windows.Forms.MessageBox.Show(grund_fehler_kurve_einlesen, "Fehler bei Kurveneingabe", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
-                            else if (a[i] == "ok\n")
+                            else if (string_array[i] == "ok\n")
                                 zaehler_ok++;
                             // Prüfung, ob Kurve in Ordnung ist
                             if (zaehler_ok == 3)
@@ -405,7 +405,7 @@ namespace Bedienprogramm_Einbausenken_V1x
                         else
                         {
                             // Zählen der Leerzeilen, um Auslesen der Kurve zu erkennen
-                            if (a[i] == "\n")
+                            if (string_array[i] == "\n")
                                 zaehler_leerzeile++;
                             // wenn Kurve gesendet wird, wird in Textbox ausgegeben
                             if (zaehler_leerzeile == 2)
@@ -417,12 +417,12 @@ namespace Bedienprogramm_Einbausenken_V1x
                                 System.Windows.Forms.MessageBox.Show("Kurve wurde erfolgreich ausgelesen.", "Kurve auslesen", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                             else
-                                s_kurve_lesen += a[i].Replace("\n", "\r\n");
+                                s_kurve_lesen += string_array[i].Replace("\n", "\r\n");
                         }
                     }
                 }
                 else
-                    s = a[i];
+                    s = string_array[i];
             }
         }
     }
