@@ -76,7 +76,7 @@ namespace Bedienprogramm_Einbausenken_V1x
                 // Form2_Load.
                 if (fehler_kommunikation >= c_abfragen_max)
                 {
-                    timer1.Enabled = (false); // Timer anhalten
+                    timer1.Enabled = false; // Timer anhalten
                     MessageBox.Show("Zuviele Fehlermeldungen. Programm wird beendet.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
                     return;
@@ -265,7 +265,7 @@ namespace Bedienprogramm_Einbausenken_V1x
 
             // A buffer ending in "\n" gets a "\r" appended so its last reply splits off as a
             // complete element now, instead of waiting for the next read.
-            if ((s.EndsWith("\n"))) s += "\r";
+            if (s.EndsWith("\n")) s += "\r";
             string_array = s.Split('\r');
             s = "";
 
@@ -287,7 +287,7 @@ namespace Bedienprogramm_Einbausenken_V1x
                             // The value runs from just after "=" up to, but not including, the
                             // final "\n". Example: "u1=1234\n" has "=" at 2, so p_getrennt is 4
                             // and Substring(3, 4) gives "1234".
-                            char_array = string_array[i].Substring(p_getrennt - 1, (string_array[i].Length - p_getrennt)).ToCharArray();
+                            char_array = string_array[i].Substring(p_getrennt - 1, string_array[i].Length - p_getrennt).ToCharArray();
                             f = 0;
                             for (j = 0; j <= char_array.GetUpperBound(0); j++)
                             {
